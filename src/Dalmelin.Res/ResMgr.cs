@@ -28,7 +28,6 @@ namespace Dalmelin.Res
             get { return new ComponentResourceKey(typeof(Dalmelin.Res.ResMgr), "ToolButtonColor2"); }
         }
 
-
         /// <summary>
         /// 获取图形按钮3的颜色名称。
         /// </summary>
@@ -36,7 +35,6 @@ namespace Dalmelin.Res
         {
             get { return new ComponentResourceKey(typeof(Dalmelin.Res.ResMgr), "ToolButtonColor3"); }
         }
-
 
         /// <summary>
         /// 获取图形按钮4的颜色名称。
@@ -46,7 +44,6 @@ namespace Dalmelin.Res
             get { return new ComponentResourceKey(typeof(Dalmelin.Res.ResMgr), "ToolButtonColor4"); }
         }
 
-
         /// <summary>
         /// 获取图形按钮5的颜色名称。
         /// </summary>
@@ -55,7 +52,6 @@ namespace Dalmelin.Res
             get { return new ComponentResourceKey(typeof(Dalmelin.Res.ResMgr), "ToolButtonColor5"); }
         }
 
-
         /// <summary>
         /// 获取图形按钮6的颜色名称。
         /// </summary>
@@ -63,7 +59,6 @@ namespace Dalmelin.Res
         {
             get { return new ComponentResourceKey(typeof(Dalmelin.Res.ResMgr), "ToolButtonColor6"); }
         }
-
 
         /// <summary>
         /// 获取图形按钮7的颜色名称。
@@ -80,7 +75,6 @@ namespace Dalmelin.Res
         {
             get { return new ComponentResourceKey(typeof(Dalmelin.Res.ResMgr), "CancelButtonColor"); }
         }
-
 
         /// <summary>
         /// 对话框模板
